@@ -1,0 +1,243 @@
+using System.Linq;
+using System.Windows.Forms;
+using UdpDT;
+using System.IO;
+
+namespace Client
+{
+    public partial class FormMainClient : Form
+    {
+        //*********************************************************************
+        // Localisation
+        // Russian
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void localize_controls_ru()
+        {
+            this.helpToolStripMenuItem1.Text = "Справка";
+            this.aboutToolStripMenuItem.Text = "О программе";
+            this.fileToolStripMenuItem.Text = "Файл";
+            this.openToolStripMenuItem.Text = "Открыть";
+            this.exitToolStripMenuItem.Text = "Выход";
+            this.settingsToolStripMenuItem.Text = "";
+            this.settingsToolStripMenuItem.Text = "Настройки";
+            this.startToolStripMenuItem.Text = "Старт";
+            this.stopToolStripMenuItem.Text = "Стоп";
+            this.helpToolStripMenuItem.Text = "Справка";
+
+            this.tsButtonOpen.ToolTipText = "Открыть...";
+            this.tsButtonSettings.ToolTipText = "Настройки...";
+            this.tsButtonGo.ToolTipText = "Пуск";
+            this.tsButtonStop.ToolTipText = "Стоп";
+            this.tsButtonHelp.ToolTipText = "Просмотр справки";
+
+            this.toolStripStatusLabel1.Text = "Подключение...";
+            this.toolStripStatusLabel2.Text = "Терпение";
+            this.btStartServer.Text = "Старт Сервера";
+            this.label3.Text = "";
+            this.btStopServer.Text = "Стоп Сервера";
+
+            this.groupBoxFileStatistics.Text = "Файл";
+            this.lFileSizeData.Text = "";
+            this.lFileNmData.Text = "";
+            this.lFileNmTtl.Text = "Имя файла:";
+            this.lFileSizeTtl.Text = "Размер файла:";
+            this.lTransferProgressTtl.Text = "Прогресс:";
+
+            this.groupBoxNetworkControl.Text = "Сеть";
+            this.groupBoxNetStatistics.Text = "Статистика";
+            this.lAttemptNumberTtl.Text = "№ Попытки:";
+            this.lLastStateData.Text = "";
+            this.lCurrentStateData.Text = "";
+            this.lLastCmdStatData.Text = "";
+            this.lLastCmdNmData.Text = "";
+            this.lCurrentStateTtl.Text = "Состояние:";
+            this.lLastStateTtl.Text = "Последнее состояние:";
+            this.lLastCmdNmTtl.Text = "Команда:";
+            this.lLastCmdStatTtl.Text = "Статус команды:";
+            this.lPacketsTxTtl.Text = "Пакетов отправлено:";
+            this.lPacketsRxTtl.Text = "Пакетов получено:";
+            this.lPacketsLostTtl.Text = "Пакетов потеряно:";
+
+            this.Text = "";
+        }
+
+        //*********************************************************************
+
+
+        //*********************************************************************
+        //  User Interface
+        //*********************************************************************
+
+        //*********************************************************************
+        //* Statistic
+        private void update_packets_tx_count(int value)
+        {
+            this.lPacketsTxData.Text = value.ToString();
+        }
+
+        private void update_packets_rx_count(int value)
+        {
+            this.lPacketsRxData.Text = value.ToString();
+        }
+
+        private void update_packets_lost_count(int value)
+        {
+            this.lPacketsLostData.Text = value.ToString();
+        }
+
+        private void update_last_command_name(Packet packet)
+        {
+            this.lLastCmdNmData.Text = ((PacketInfo.COMMAND)(packet.header.cmd & 0x7F)).ToString() +
+                                        ((packet.header.cmd & 0x80) != 0 ? " + CLIENT" : string.Empty);
+        }
+
+        //*********************************************************************
+        private void send_and_update(byte[] data, Packet packet)
+        {
+            _rxtx_status.sock.Send(new RxTx.Data() { data = data, ip_ep = null });
+            update_packets_tx_count(++_rxtx_status.packets_tx_count);
+            update_last_command_name(packet);
+        }
+
+        //*********************************************************************
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void Splash(bool is_timed, bool is_click_close)
+        {
+            SplashScreen show_splash = new SplashScreen(is_timed, is_click_close);
+
+            show_splash.Owner = this;
+
+            show_splash.StartPosition = FormStartPosition.CenterScreen;
+
+            show_splash.Show();
+        }
+        //*********************************************************************
+
+        //*********************************************************************
+        public byte[] read_fully(Stream stream)
+        {
+            byte[] buffer = new byte[32768];
+
+            using (MemoryStream ms = new MemoryStream())
+            {
+                while (true)
+                {
+                    int read = stream.Read(buffer, 0, buffer.Length);
+                    if (read <= 0)
+                        return ms.ToArray();
+                    ms.Write(buffer, 0, read);
+                }
+            }
+        }
+
+        //*********************************************************************
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool is_packet_correct(Packet packet,
+                                       byte sid,
+                                       PacketInfo.COMMAND cmd,
+                                       PacketInfo.COMMAND status)
+        {
+            return !(packet.header.sid != sid ||
+                     packet.header.hdr_0 != 'E' ||
+                     packet.header.hdr_1 != '+' ||
+                     packet.header.hdr_2 != 'S' ||
+                     packet.header.hdr_3 != 'P' ||
+                     packet.header.cmd != ((byte)cmd + 128) ||
+                     packet.header.status != (int)status) ? true : false;
+        }
+
+        //*********************************************************************
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void process_command(Packet packet)
+        {
+            lock (_rx_status.packet_response_lock)
+            {
+                if (packet.header.hdr_0 != 'E' ||
+                    packet.header.hdr_1 != '+' ||
+                    packet.header.hdr_2 != 'S' ||
+                    packet.header.hdr_3 != 'P')
+                    return;
+
+                switch((PacketInfo.COMMAND)packet.header.status)
+                {
+                    case PacketInfo.COMMAND.TnFTFC:
+                    case PacketInfo.COMMAND.TnFLPR:
+                        {
+                            _rx_status.packet_response = packet;
+                            _rx_status.is_new_data = true;
+                        }
+                        break;
+
+                    default:
+                        break;
+                }
+            }
+        }
+
+        //*********************************************************************
+
+
+        //*********************************************************************
+        // Helper functions
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private string _build_state_str()
+        {
+            return "C: " + _tx_status.current_state + " N: " + _tx_status.next_state;
+        }
+
+        #region  Transmitter
+        //******************************************************************//
+        //                             TRANSMITTER
+        //******************************************************************//
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void __send_init_file_transfer()
+        {
+            UserData user_data = new UserData();
+            Packet packet = new PacketInfo(PacketInfo.COMMAND.CQSInFT).default_packet;
+            byte[] raw_packet;
+
+            user_data.rx_port_i0 = (int)_rx_status.sock.LocalEndPoint().Port;
+            user_data.file_size_i0 = _tx_status.data.Length;
+
+            raw_packet = (byte[])packet.Raw;
+
+            send_and_update(raw_packet, packet);
+        }
+
+        //*********************************************************************
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void __send_slice_file_transfer(Packet packet)
+        {
+            byte[] raw_packet = (byte[])packet.Raw;
+            send_and_update(raw_packet, packet);
+        }
+
+        //*********************************************************************
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void __send_lost_packets_request()
+        {
+            Packet packet = new PacketInfo(PacketInfo.COMMAND.CQLDLP).default_packet;
+            byte[] raw_packet = (byte[])packet.Raw;
+
+            send_and_update(raw_packet, packet);
+        }
+
+        //*********************************************************************
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void __send_save_to_file()
+        {
+            Packet packet = new PacketInfo(PacketInfo.COMMAND.CQState).default_packet;
+            Packet.user_data_struct user_data = packet.UserData;
+            byte[] raw_packet; 
+            
+            user_data.fnm_brief = _tx_status.fnm_brief;
+
+
+            raw_packet = (byte[])packet.Raw;
+            send_and_update(raw_packet, packet);
+        }
+
+        //******************************************************************//
+        #endregion
+    }
+}
