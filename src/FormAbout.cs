@@ -111,6 +111,10 @@ namespace Client {
             ((System.Windows.Forms.Control)e).PerformLayout();
         }
 
+        static void PrepareAboutForm(object e) {
+            ((FormAbout)e).components = new System.ComponentModel.Container();
+        }
+
         public FormAbout() {
             RunFormStartupStep();
             PrepareAboutForm(this);

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using UdpDT;
@@ -85,6 +86,46 @@ namespace Client
             this.lPacketsLostData.Text = value.ToString();
         }
 
+        private void update_info(string operation, string detail, bool flag, int code)
+        {
+            this.toolStripStatusLabel1.Text = operation + " " + detail.Trim();
+            this.toolStripStatusLabel3.Text = this.pbFileTransfer.Value + " / " + this.pbFileTransfer.Maximum;
+            this.lLastStateData.Text = this.lCurrentStateData.Text;
+            this.lCurrentStateData.Text = _build_state_str();
+            this.lAttemptNumberData.Text = _tx_status.attempt_number.ToString();
+        }
+
+        private void post_message(Background background, string message)
+        {
+            this.toolStripStatusLabel2.Text = message;
+            switch (background)
+            {
+                case Background.OK:
+                    this.toolStripStatusLabel2.BackColor = Color.LightGreen;
+                    break;
+                case Background.ATTENTION:
+                    this.toolStripStatusLabel2.BackColor = Color.Yellow;
+                    break;
+                case Background.ERROR:
+                    this.toolStripStatusLabel2.BackColor = Color.LightCoral;
+                    break;
+                default:
+                    this.toolStripStatusLabel2.BackColor = SystemColors.Control;
+                    break;
+            }
+        }
+
+        private void unlock_ui()
+        {
+            this.openToolStripMenuItem.Enabled = true;
+            this.tsButtonOpen.Enabled = true;
+            this.settingsToolStripMenuItem.Enabled = true;
+            this.tsButtonSettings.Enabled = true;
+            this.btStartServer.Enabled = !_rxtx_status.is_connected;
+            this.btStopServer.Enabled = _rxtx_status.is_connected;
+            this.toolStripStatusLabel1.Text = READY;
+        }
+
         private void update_last_command_name(Packet packet)
         {
             this.lLastCmdNmData.Text = ((PacketInfo.COMMAND)(packet.header.cmd & 0x7F)).ToString() +
@@ -160,8 +201,8 @@ namespace Client
 
                 switch((PacketInfo.COMMAND)packet.header.status)
                 {
-                    case PacketInfo.COMMAND.TnFTFC:
-                    case PacketInfo.COMMAND.TnFLPR:
+                    case PacketInfo.COMMAND.ACK:
+                    case PacketInfo.COMMAND.NACK:
                         {
                             _rx_status.packet_response = packet;
                             _rx_status.is_new_data = true;
@@ -192,11 +233,12 @@ namespace Client
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_init_file_transfer()
         {
-            UserData user_data = new UserData();
-            Packet packet = new PacketInfo(PacketInfo.COMMAND.CQSInFT).default_packet;
+            Packet.user_data_struct user_data = new Packet.user_data_struct();
+            Packet packet = new PacketInfo(PacketInfo.COMMAND.INIT_FILE_TRANSFER).default_packet;
             byte[] raw_packet;
+            packet.UserData = user_data;
 
-            user_data.rx_port_i0 = (int)_rx_status.sock.LocalEndPoint().Port;
+            user_data.rx_port_i0 = (int)_rxtx_status.sock.LocalEndPoint().Port;
             user_data.file_size_i0 = _tx_status.data.Length;
 
             raw_packet = (byte[])packet.Raw;
@@ -216,7 +258,7 @@ namespace Client
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_lost_packets_request()
         {
-            Packet packet = new PacketInfo(PacketInfo.COMMAND.CQLDLP).default_packet;
+            Packet packet = new PacketInfo(PacketInfo.COMMAND.LOST_FRAGMENTS).default_packet;
             byte[] raw_packet = (byte[])packet.Raw;
 
             send_and_update(raw_packet, packet);
@@ -226,7 +268,7 @@ namespace Client
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_save_to_file()
         {
-            Packet packet = new PacketInfo(PacketInfo.COMMAND.CQState).default_packet;
+            Packet packet = new PacketInfo(PacketInfo.COMMAND.SAVE_TO_FILE).default_packet;
             Packet.user_data_struct user_data = packet.UserData;
             byte[] raw_packet; 
             

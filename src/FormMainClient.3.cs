@@ -192,6 +192,7 @@ namespace Client
                                 }
                                 _tx_status.current_packet = 0;
                                 _rxtx_status.packets_lost_count += _tx_status.lost_packets.Length;
+                                update_packets_lost_count(_rxtx_status.packets_lost_count);
 
                                 lock (_tx_status.state_changing)
                                 {

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.IO;
+using UdpDT;
 
 namespace Client
 {
@@ -46,6 +49,105 @@ namespace Client
             }
         }
 
+        private void Exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void About_Click(object sender, EventArgs e)
+        {
+            using (FormAbout about = new FormAbout())
+            {
+                about.ShowDialog(this);
+            }
+        }
+
+        private void Settings_Click(object sender, EventArgs e)
+        {
+            using (FormSettings settings = new FormSettings())
+            {
+                if (settings.ShowDialog(this) == DialogResult.OK)
+                {
+                    _delay_preamble = FormSettings.parms.delay_preamble;
+                    _max_attempts_number = FormSettings.parms.attempts_number;
+                    _cai_network = FormSettings.parms.cai_network;
+                }
+            }
+        }
+
+        private void Help_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, Path.Combine(Path.GetDirectoryName(typeof(FormMainClient).Assembly.Location), HELP_FILE_NAME));
+        }
+
+        private void StartFileTx_Click(object sender, EventArgs e)
+        {
+            if (_tx_status.data == null || _tx_status.data.Length == 0)
+            {
+                MessageBox.Show(this, FILE_NOT_SELECTED_OR_ZERO_LENGTH, ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (!_rxtx_status.is_connected)
+            {
+                MessageBox.Show(this, CONNECTION_NOT_INSTALLED, ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            _tx_status.packet_array = new List<Packet>();
+            for (int offset = 0; offset < _tx_status.data.Length; offset += 430)
+            {
+                Packet packet = new PacketInfo(PacketInfo.COMMAND.FILE_TRANSFER).default_packet;
+                packet.header.number = _tx_status.packet_array.Count;
+                packet.data = new byte[Math.Min(430, _tx_status.data.Length - offset)];
+                packet.header.data_len = packet.data.Length;
+                Buffer.BlockCopy(_tx_status.data, offset, packet.data, 0, packet.data.Length);
+                _tx_status.packet_array.Add(packet);
+            }
+            _tx_status.current_packet = 0;
+            pbFileTransfer.Value = 0;
+
+            btStartFileTx.Enabled = false;
+            tsButtonGo.Enabled = false;
+            startToolStripMenuItem.Enabled = false;
+            openToolStripMenuItem.Enabled = false;
+            tsButtonOpen.Enabled = false;
+            settingsToolStripMenuItem.Enabled = false;
+            tsButtonSettings.Enabled = false;
+            btStartServer.Enabled = false;
+            btStopServer.Enabled = false;
+            tsButtonStop.Enabled = true;
+            stopToolStripMenuItem.Enabled = true;
+
+            _in_process = true;
+            lock (_tx_status.state_changing)
+            {
+                _tx_status.next_state = FileTransmitState.INITIATE_FILE_TRANSFER;
+            }
+            _tx_status.enable_event.Set();
+        }
+
+        private void StopFileTx_Click(object sender, EventArgs e)
+        {
+            _prepare_to_stop = true;
+            _tx_status.enable_event.Set();
+        }
+
+        private void btStartServer_Click(object sender, EventArgs e)
+        {
+            _rxtx_status.sock = new RxTx(FormSettings.parms.rx_port, new IPEndPoint(IPAddress.Parse(tbIPAddress.Text), Convert.ToInt32(tbIPAddressPort.Text)), null);
+            _rxtx_status.is_connected = true;
+            btStartServer.Enabled = false;
+            btStopServer.Enabled = true;
+        }
+
+        private void btStopServer_Click(object sender, EventArgs e)
+        {
+            _rxtx_status.sock.Close();
+            _rxtx_status.is_connected = false;
+            btStartServer.Enabled = true;
+            btStopServer.Enabled = false;
+        }
+
         private void FormMainClient_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_in_process)
@@ -69,15 +171,6 @@ namespace Client
                 _tx_status.next_state = FileTransmitState.WAIT;
                 _tx_status.enable_event.Set();
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
     }

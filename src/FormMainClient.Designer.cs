@@ -22,6 +22,7 @@ namespace Client
 			base.Dispose(disposing);
 		}
 
+#if false
 		#region Windows Form Designer generated code
 
 		/// <summary>
@@ -671,6 +672,7 @@ namespace Client
 
 		}
 		#endregion
+#endif
 
 		private System.Windows.Forms.MenuStrip menuStripMain;
 		private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;

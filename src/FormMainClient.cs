@@ -162,10 +162,10 @@ namespace Client
 
             // Define value for controls
 
-            Top = Convert.ToInt32(Properties.Settings.Default["FormTop"]);
-            Left = Convert.ToInt32(Properties.Settings.Default["FormLeft"]);
+            Top = Properties.Settings.Default.Location.Y;
+            Left = Properties.Settings.Default.Location.X;
 
-            _delay_preamble = Convert.ToInt32(Properties.Settings.Default["IP_DelayPreamble"]);
+            _delay_preamble = Convert.ToInt32(Properties.Settings.Default["preamble_delay"]);
 
             if (Left == 0 && Top == 0)
             {
@@ -173,31 +173,31 @@ namespace Client
                 Left = SystemInformation.WorkingArea.Width / 2 - this.Width / 2;
             }
 
-            if (Convert.ToInt32(Properties.Settings.Default["CAI_Network"]) < 1)
+            if (Convert.ToInt32(Properties.Settings.Default["cai_network"]) < 1)
             {
                 _cai_network = DEFAULT_CAI_NETWORK;
             }
-            else if (Convert.ToInt32(Properties.Settings.Default["CAI_Network"]) <= 255)
+            else if (Convert.ToInt32(Properties.Settings.Default["cai_network"]) <= 255)
             {
-                _cai_network = Convert.ToInt32(Properties.Settings.Default["CAI_Network"]);
+                _cai_network = Convert.ToInt32(Properties.Settings.Default["cai_network"]);
             }
             else
             {
                 _cai_network = DEFAULT_CAI_NETWORK;
             }
 
-            if (Convert.ToBoolean(Properties.Settings.Default["ShowSplash"]))
+            if (Convert.ToBoolean(Properties.Settings.Default["splash_on_start"]))
             {
                 Splash(true, true);
             }
 
-            if (Convert.ToInt32(Properties.Settings.Default["MaxAttemptsNumber"]) < 1)
+            if (Convert.ToInt32(Properties.Settings.Default["max_attempts_number"]) < 1)
             {
                 _max_attempts_number = 10;
             }
             else
             {
-                _max_attempts_number = Convert.ToInt32(Properties.Settings.Default["MaxAttemptsNumber"]);
+                _max_attempts_number = Convert.ToInt32(Properties.Settings.Default["max_attempts_number"]);
             }
 
             localize_controls_ru();

@@ -122,6 +122,30 @@ namespace Client
             ((System.Windows.Forms.Form)e).Close();
         }
 
+        static void CompleteSplashSetup(object e)
+        {
+            SplashScreen splash = (SplashScreen)e;
+            splash.InitializeComponent();
+            ApplyBitmapRegion(splash, GetSplashImage());
+            splash.components = new System.ComponentModel.Container();
+            splash.timer1 = new Timer(splash.components);
+            SetTimerInterval(splash.timer1, 3000);
+            AddTimerTickHandler(splash.timer1, new EventHandler(splash.timer1_Tick));
+            SetTimerEnabled(splash.timer1, splash._is_timed);
+            if (splash._is_click_close)
+            {
+                AddClickHandler(splash, new EventHandler(splash.SplashScreen_Click));
+            }
+        }
+
+        public SplashScreen(bool is_timed, bool is_click_close)
+        {
+            RunSplashStartupStep();
+            _is_timed = is_timed;
+            _is_click_close = is_click_close;
+            CompleteSplashSetup(this);
+        }
+
         private SplashScreen()
         {
             RunSplashStartupStep();
