@@ -216,6 +216,22 @@ namespace Client
         }
 
         //*********************************************************************
+        private void rxtx_report(RxTx.Action action, RxTx.Data data)
+        {
+            lock (_message_queue)
+            {
+                _message_queue.Enqueue(action);
+            }
+
+            if (action == RxTx.Action.PACKET_RECEIVED)
+            {
+                update_packets_rx_count(++_rxtx_status.packets_rx_count);
+                process_command(new Packet(data.data));
+                _tx_status.enable_event.Set();
+            }
+        }
+
+        //*********************************************************************
 
 
         //*********************************************************************

@@ -11,7 +11,7 @@ namespace Client
 {
     public partial class FormMainClient : Form
     {
-        private string id_to_ip(int cai, int n) { string ip = null; if ((n <= 0) || (n >= 0x00FFFFFF)) return null; if ((cai <= 0) || (cai >= 255)) return null; ip = String.Format("226.{0}.{1}.{2}.{3}", cai + 1, (n >> 16) & 0xFF, (n >> 8) & 0xFF, n & 0xFF); return ip; }
+        private string id_to_ip(int cai, int n) { string ip = null; if ((n <= 0) || (n >= 0x00FFFFFF)) return null; if ((cai <= 0) || (cai >= 255)) return null; ip = String.Format("{0}.{1}.{2}.{3}", cai + 1, (n >> 16) & 0xFF, (n >> 8) & 0xFF, n & 0xFF); return ip; }
 
         private void OpenFile_Click(object sender, EventArgs e)
         {
@@ -134,7 +134,23 @@ namespace Client
 
         private void btStartServer_Click(object sender, EventArgs e)
         {
-            _rxtx_status.sock = new RxTx(FormSettings.parms.rx_port, new IPEndPoint(IPAddress.Parse(tbIPAddress.Text), Convert.ToInt32(tbIPAddressPort.Text)), null);
+            int identifier;
+            string ip = int.TryParse(tbIPAddress.Text, out identifier) ? id_to_ip(_cai_network, identifier) : tbIPAddress.Text;
+            if (ip == null)
+            {
+                MessageBox.Show(this, INCORRECT_IDENTIFIER, ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            try
+            {
+                _rxtx_status.sock = new RxTx(FormSettings.parms.rx_port, new IPEndPoint(IPAddress.Parse(ip), Convert.ToInt32(tbIPAddressPort.Text)), rxtx_report);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(this, exception.Message, ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             _rxtx_status.is_connected = true;
             btStartServer.Enabled = false;
             btStopServer.Enabled = true;

@@ -20,6 +20,20 @@ namespace Client.Tests
             Properties.Settings.Default.splash_on_start = splash;
             FormMainClient form = new FormMainClient();
             form.Show();
+
+            // A dialog that no test answers is closed on the next tick but one, so that the test fails instead of waiting
+            System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 3000 };
+            HashSet<Form> seen = new HashSet<Form>();
+            watchdog.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList())
+                {
+                    if (!seen.Add(dialog))
+                        dialog.Close();
+                }
+            };
+            watchdog.Start();
+            form.Disposed += (sender, e) => watchdog.Dispose();
             Pump(200);
             return form;
         }
@@ -47,7 +61,12 @@ namespace Client.Tests
 
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return (T)owner.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void SetField(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
         }
 
         public static bool IsMessageBox(Form form)
