@@ -45,8 +45,10 @@ namespace Client
                 form.Height = form.Height + 35;
                 form.FormBorderStyle = FormBorderStyle.None;
                 form.BackgroundImage = bitmap;
-                GraphicsPath formPath = CalculateControlGraphicsPath(bitmap);
-                form.Region = new Region(formPath);
+                using (GraphicsPath formPath = CalculateControlGraphicsPath(bitmap))
+                {
+                    form.Region = new Region(formPath);
+                }
             }
             else if (control is Button)
             {
@@ -54,8 +56,10 @@ namespace Client
                 button.Text = "";
                 button.Cursor = Cursors.Hand;
                 button.BackgroundImage = bitmap;
-                GraphicsPath buttonPath = CalculateControlGraphicsPath(bitmap);
-                button.Region = new Region(buttonPath);
+                using (GraphicsPath buttonPath = CalculateControlGraphicsPath(bitmap))
+                {
+                    button.Region = new Region(buttonPath);
+                }
             }
         }
 

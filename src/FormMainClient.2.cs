@@ -73,21 +73,41 @@ namespace Client
         //* Statistic
         private void update_packets_tx_count(int value)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => update_packets_tx_count(value)));
+                return;
+            }
             this.lPacketsTxData.Text = value.ToString();
         }
 
         private void update_packets_rx_count(int value)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => update_packets_rx_count(value)));
+                return;
+            }
             this.lPacketsRxData.Text = value.ToString();
         }
 
         private void update_packets_lost_count(int value)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => update_packets_lost_count(value)));
+                return;
+            }
             this.lPacketsLostData.Text = value.ToString();
         }
 
         private void update_info(string operation, string detail, bool flag, int code)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => update_info(operation, detail, flag, code)));
+                return;
+            }
             this.toolStripStatusLabel1.Text = operation + " " + detail.Trim();
             this.toolStripStatusLabel3.Text = this.pbFileTransfer.Value + " / " + this.pbFileTransfer.Maximum;
             this.lLastStateData.Text = this.lCurrentStateData.Text;
@@ -97,6 +117,11 @@ namespace Client
 
         private void post_message(Background background, string message)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => post_message(background, message)));
+                return;
+            }
             this.toolStripStatusLabel2.Text = message;
             switch (background)
             {
@@ -117,6 +142,11 @@ namespace Client
 
         private void unlock_ui()
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => unlock_ui()));
+                return;
+            }
             this.openToolStripMenuItem.Enabled = true;
             this.tsButtonOpen.Enabled = true;
             this.settingsToolStripMenuItem.Enabled = true;
@@ -128,6 +158,11 @@ namespace Client
 
         private void update_last_command_name(Packet packet)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(() => update_last_command_name(packet)));
+                return;
+            }
             this.lLastCmdNmData.Text = ((PacketInfo.COMMAND)(packet.header.cmd & 0x7F)).ToString() +
                                         ((packet.header.cmd & 0x80) != 0 ? " + CLIENT" : string.Empty);
         }

@@ -82,6 +82,9 @@ namespace Client
                                         _tx_status.next_state = FileTransmitState.FILE_TRANSFER;
                                         update_info("Server is ready to receive the file", " [transmitting...]", false, 0);
                                         post_message(Background.ATTENTION, "[File transfer is in progress...]");
+
+                                        _tx_status.is_in_loop = false;
+                                        _tx_status.attempt_number = 0;
                                     }
                                 }
                                 else
@@ -137,7 +140,7 @@ namespace Client
                                             }
 
                                             _tx_status.current_packet++;
-                                            pbFileTransfer.Value = pbFileTransfer.Value + 1;
+                                            Invoke(new MethodInvoker(() => pbFileTransfer.Value = pbFileTransfer.Value + 1));
                                         }
                                     }
                                 }
@@ -200,7 +203,7 @@ namespace Client
                                     {
                                         _tx_status.next_state = FileTransmitState.TRANSMIT_LOST_FRAGMENTS;
                                         update_info("Information about lost fragments details is received.", "[please wait...]", false, 0);
-                                        pbFileTransfer.Value = pbFileTransfer.Value - _tx_status.lost_packets.Length;
+                                        Invoke(new MethodInvoker(() => pbFileTransfer.Value = pbFileTransfer.Value - _tx_status.lost_packets.Length));
                                     }
                                     else
                                     {
@@ -257,7 +260,7 @@ namespace Client
                                         {
                                             __send_slice_file_transfer(_tx_status.packet_array[_tx_status.current_packet]);
                                             _tx_status.current_packet++;
-                                            pbFileTransfer.Value = _tx_status.current_packet;
+                                            Invoke(new MethodInvoker(() => pbFileTransfer.Value = _tx_status.current_packet));
                                         }
                                     }
                                 }
@@ -277,11 +280,14 @@ namespace Client
                         _tx_status.packet_array = null;
                         _tx_status.current_packet = 0;
 
-                        btStartFileTx.Enabled = true;
-                        tsButtonGo.Enabled = true;
-                        startToolStripMenuItem.Enabled = true;
-                        tsButtonStop.Enabled = false;
-                        stopToolStripMenuItem.Enabled = false;
+                        Invoke(new MethodInvoker(() =>
+                        {
+                            btStartFileTx.Enabled = true;
+                            tsButtonGo.Enabled = true;
+                            startToolStripMenuItem.Enabled = true;
+                            tsButtonStop.Enabled = false;
+                            stopToolStripMenuItem.Enabled = false;
+                        }));
 
                         _prepare_to_stop = false;
                         unlock_ui();

@@ -29,18 +29,20 @@ namespace Client
                     lFileNmData.Text = _tx_status.fnm_brief;
                     open_file.RestoreDirectory = true;
 
-                    FileStream fs = new FileStream(_tx_status.fnm_full, FileMode.Open, FileAccess.Read);
-                    long fs_len = fs.Length;
-                    long packet_max;
+                    using (FileStream fs = new FileStream(_tx_status.fnm_full, FileMode.Open, FileAccess.Read))
+                    {
+                        long fs_len = fs.Length;
+                        long packet_max;
 
-                    packet_max = (fs_len / 430L) + ((fs_len % 430L > 0) ? (1) : (0));
-                    lFileSizeData.Text = String.Format("{0} B", fs_len, packet_max);
-                    _tx_status.data = read_fully(fs);
+                        packet_max = (fs_len / 430L) + ((fs_len % 430L > 0) ? (1) : (0));
+                        lFileSizeData.Text = String.Format("{0} B", fs_len, packet_max);
+                        _tx_status.data = read_fully(fs);
 
-                    pbFileTransfer.Value = 0;
-                    pbFileTransfer.Step = 1;
-                    pbFileTransfer.Style = ProgressBarStyle.Continuous;
-                    pbFileTransfer.Maximum = (int)packet_max;
+                        pbFileTransfer.Value = 0;
+                        pbFileTransfer.Step = 1;
+                        pbFileTransfer.Style = ProgressBarStyle.Continuous;
+                        pbFileTransfer.Maximum = (int)packet_max;
+                    }
                 }
             }
             catch (Exception exception)

@@ -100,6 +100,7 @@ namespace Client
       catch
       {
         MessageBox.Show(this, "Not correct settings", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        this.DialogResult = DialogResult.None;
       }
     }
 

@@ -101,6 +101,7 @@ namespace Client.Tests
                 Assert.Equal(Path.GetFileName(path), Ui.Find<Label>(form, "lFileNmData").Text);
                 Assert.Equal("1000 B", Ui.Find<Label>(form, "lFileSizeData").Text);
                 Assert.Equal(3, Ui.Find<ProgressBar>(form, "pbFileTransfer").Maximum);
+                File.WriteAllBytes(path, new byte[0]);
             }
             finally
             {

@@ -100,6 +100,11 @@ namespace Client.Tests
             string path = Ui.TempFile(2000);
             Connect("127.0.0.1");
             Assert.False(Ui.Find<Button>(_form, "btStartServer").Enabled);
+            int ui_thread = Thread.CurrentThread.ManagedThreadId, other_thread_changes = 0;
+            EventHandler changed = (sender, e) => other_thread_changes += Thread.CurrentThread.ManagedThreadId == ui_thread ? 0 : 1;
+            Ui.Find<Label>(_form, "lPacketsTxData").TextChanged += changed;
+            Ui.Find<Label>(_form, "lPacketsRxData").TextChanged += changed;
+            Ui.Item(_form, "tsButtonGo").EnabledChanged += changed;
 
             Send(path, 20);
 
@@ -108,6 +113,7 @@ namespace Client.Tests
             Assert.Equal("3", Text("lPacketsRxData"));
             Assert.Equal("[CRC checking is successful! Operation completed!]", ((StatusStrip)_form.Controls["statusStrip"]).Items["toolStripStatusLabel2"].Text);
             AssertUnlocked();
+            Assert.Equal(0, other_thread_changes);
 
             Ui.Find<Button>(_form, "btStopServer").PerformClick();
             Assert.True(Ui.Find<Button>(_form, "btStartServer").Enabled);
