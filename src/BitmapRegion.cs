@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Runtime.CompilerServices;
 
 namespace Client
 {
@@ -10,7 +9,6 @@ namespace Client
         /// <summary>
         /// Creates an instance of the BitmapRegion class.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public BitmapRegion()
         {
             InitializeStubs();
@@ -23,7 +21,6 @@ namespace Client
         /// <param name="control">The control to create the region on.</param>
         /// <param name="bitmap">The bitmap to create the region from. It also becomes
         /// the background image of the control.</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void CreateControlRegion(Control control, Bitmap bitmap)
         {
             if (control == null)
@@ -69,7 +66,6 @@ namespace Client
         /// </summary>
         /// <param name="bitmap">The bitmap.</param>
         /// <returns>The calculated graphics path</returns>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static GraphicsPath CalculateControlGraphicsPath(Bitmap bitmap)
         {
             GraphicsPath path = new GraphicsPath();
@@ -99,7 +95,6 @@ namespace Client
             return path;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitializeStubs()
         {
             Startup.Bootstrap.Initialize();

@@ -11,7 +11,6 @@ namespace Client
         //*********************************************************************
         // Localisation
         // Russian
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void localize_controls_ru()
         {
             this.helpToolStripMenuItem1.Text = "Справка";
@@ -176,7 +175,6 @@ namespace Client
         }
 
         //*********************************************************************
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Splash(bool is_timed, bool is_click_close)
         {
             SplashScreen show_splash = new SplashScreen(is_timed, is_click_close);
@@ -207,7 +205,6 @@ namespace Client
         }
 
         //*********************************************************************
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool is_packet_correct(Packet packet,
                                        byte sid,
                                        PacketInfo.COMMAND cmd,
@@ -223,7 +220,6 @@ namespace Client
         }
 
         //*********************************************************************
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void process_command(Packet packet)
         {
             lock (_rx_status.packet_response_lock)
@@ -271,7 +267,6 @@ namespace Client
 
         //*********************************************************************
         // Helper functions
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private string _build_state_str()
         {
             return "C: " + _tx_status.current_state + " N: " + _tx_status.next_state;
@@ -281,7 +276,6 @@ namespace Client
         //******************************************************************//
         //                             TRANSMITTER
         //******************************************************************//
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_init_file_transfer()
         {
             Packet.user_data_struct user_data = new Packet.user_data_struct();
@@ -298,7 +292,6 @@ namespace Client
         }
 
         //*********************************************************************
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_slice_file_transfer(Packet packet)
         {
             byte[] raw_packet = (byte[])packet.Raw;
@@ -306,7 +299,6 @@ namespace Client
         }
 
         //*********************************************************************
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_lost_packets_request()
         {
             Packet packet = new PacketInfo(PacketInfo.COMMAND.LOST_FRAGMENTS).default_packet;
@@ -316,7 +308,6 @@ namespace Client
         }
 
         //*********************************************************************
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void __send_save_to_file()
         {
             Packet packet = new PacketInfo(PacketInfo.COMMAND.SAVE_TO_FILE).default_packet;

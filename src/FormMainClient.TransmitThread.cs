@@ -7,7 +7,6 @@ namespace Client
 {
     public partial class FormMainClient : Form
     {
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void transmit_thread()
         {
             FileTransmitState e_current = FileTransmitState.WAIT;
