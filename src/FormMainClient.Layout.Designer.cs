@@ -345,7 +345,7 @@ namespace Client
             groupBoxNetStatistics.Controls.Add(lLastCmdNmTtl);
             groupBoxNetStatistics.Controls.Add(lPacketsTxData);
             groupBoxNetStatistics.Controls.Add(lPacketsTxTtl);
-            groupBoxNetStatistics.Location = new Point(DEFAULT_CAI_NETWORK, 52);
+            groupBoxNetStatistics.Location = new Point(12, 52);
             groupBoxNetStatistics.Name = "groupBoxNetStatistics";
             groupBoxNetStatistics.Size = new Size(610, 78);
             groupBoxNetStatistics.TabIndex = 3;
@@ -439,7 +439,7 @@ namespace Client
             lCurrentStateTtl.Location = new Point(331, 42);
             lCurrentStateTtl.Name = "lCurrentStateTtl";
             lCurrentStateTtl.Size = new Size(111, 13);
-            lCurrentStateTtl.TabIndex = DEFAULT_CAI_NETWORK;
+            lCurrentStateTtl.TabIndex = 12;
             lCurrentStateTtl.Text = "Current State        :";
             // 
             // lLastCmdStatData
@@ -505,7 +505,7 @@ namespace Client
             groupBoxFileStatistics.Controls.Add(lFileSizeTtl);
             groupBoxFileStatistics.Controls.Add(btStartFileTx);
             groupBoxFileStatistics.Controls.Add(lFileNmTtl);
-            groupBoxFileStatistics.Location = new Point(DEFAULT_CAI_NETWORK, 136);
+            groupBoxFileStatistics.Location = new Point(12, 136);
             groupBoxFileStatistics.Name = "groupBoxFileStatistics";
             groupBoxFileStatistics.Size = new Size(610, 67);
             groupBoxFileStatistics.TabIndex = 7;
@@ -525,7 +525,7 @@ namespace Client
             lFileSizeData.Location = new Point(115, 29);
             lFileSizeData.Name = "lFileSizeData";
             lFileSizeData.Size = new Size(66, 13);
-            lFileSizeData.TabIndex = DEFAULT_CAI_NETWORK;
+            lFileSizeData.TabIndex = 12;
             lFileSizeData.Text = "No File Sel...";
             // 
             // lFileNmData
@@ -581,7 +581,7 @@ namespace Client
             tbIPAddressPort.Location = new Point(277, 17);
             tbIPAddressPort.Name = "tbIPAddressPort";
             tbIPAddressPort.Size = new Size(51, 20);
-            tbIPAddressPort.TabIndex = DEFAULT_CAI_NETWORK;
+            tbIPAddressPort.TabIndex = 12;
             tbIPAddressPort.Text = "69";
             // 
             // label4
@@ -639,7 +639,7 @@ namespace Client
             groupBoxNetworkControl.Controls.Add(btStartServer);
             groupBoxNetworkControl.Controls.Add(tbIPAddressPort);
             groupBoxNetworkControl.Controls.Add(label4);
-            groupBoxNetworkControl.Location = new Point(DEFAULT_CAI_NETWORK, 209);
+            groupBoxNetworkControl.Location = new Point(12, 209);
             groupBoxNetworkControl.Name = "groupBoxNetworkControl";
             groupBoxNetworkControl.Size = new Size(610, 48);
             groupBoxNetworkControl.TabIndex = 16;
