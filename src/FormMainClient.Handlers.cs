@@ -11,17 +11,14 @@ namespace Client
 {
     public partial class FormMainClient : Form
     {
-        private string id_to_ip(int cai, int n) { string ip = null; if ((n <= 0) || (n >= 0x00FFFFFF)) return null; if ((cai <= 0) || (cai >= 255)) return null; ip = String.Format("{0}.{1}.{2}.{3}", cai + 1, (n >> 16) & 0xFF, (n >> 8) & 0xFF, n & 0xFF); return ip; }
+        private string id_to_ip(int cai, int n) { if ((n <= 0) || (n >= 0x00FFFFFF)) return null; if ((cai <= 0) || (cai >= 255)) return null; return String.Format("{0}.{1}.{2}.{3}", cai + 1, (n >> 16) & 0xFF, (n >> 8) & 0xFF, n & 0xFF); }
 
         private void OpenFile_Click(object sender, EventArgs e)
         {
             OpenFileDialog open_file = new OpenFileDialog();
             try
             {
-                bool res;
-                res = open_file.ShowDialog(this) == DialogResult.OK;
-
-                if (res)
+                if (open_file.ShowDialog(this) == DialogResult.OK)
                 {
                     _tx_status.fnm_full = open_file.FileName;
                     _tx_status.fnm_brief = open_file.SafeFileName;

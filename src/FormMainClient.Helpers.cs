@@ -216,7 +216,7 @@ namespace Client
                      packet.header.hdr_2 != 'S' ||
                      packet.header.hdr_3 != 'P' ||
                      packet.header.cmd != ((byte)cmd + 128) ||
-                     packet.header.status != (int)status) ? true : false;
+                     packet.header.status != (int)status);
         }
 
         //*********************************************************************
@@ -280,45 +280,36 @@ namespace Client
         {
             Packet.user_data_struct user_data = new Packet.user_data_struct();
             Packet packet = new PacketInfo(PacketInfo.COMMAND.INIT_FILE_TRANSFER).default_packet;
-            byte[] raw_packet;
             packet.UserData = user_data;
 
-            user_data.rx_port_i0 = (int)_rxtx_status.sock.LocalEndPoint().Port;
+            user_data.rx_port_i0 = _rxtx_status.sock.LocalEndPoint().Port;
             user_data.file_size_i0 = _tx_status.data.Length;
 
-            raw_packet = (byte[])packet.Raw;
-
-            send_and_update(raw_packet, packet);
+            send_and_update(packet.Raw, packet);
         }
 
         //*********************************************************************
         private void __send_slice_file_transfer(Packet packet)
         {
-            byte[] raw_packet = (byte[])packet.Raw;
-            send_and_update(raw_packet, packet);
+            send_and_update(packet.Raw, packet);
         }
 
         //*********************************************************************
         private void __send_lost_packets_request()
         {
             Packet packet = new PacketInfo(PacketInfo.COMMAND.LOST_FRAGMENTS).default_packet;
-            byte[] raw_packet = (byte[])packet.Raw;
 
-            send_and_update(raw_packet, packet);
+            send_and_update(packet.Raw, packet);
         }
 
         //*********************************************************************
         private void __send_save_to_file()
         {
             Packet packet = new PacketInfo(PacketInfo.COMMAND.SAVE_TO_FILE).default_packet;
-            Packet.user_data_struct user_data = packet.UserData;
-            byte[] raw_packet; 
-            
-            user_data.fnm_brief = _tx_status.fnm_brief;
 
+            packet.UserData.fnm_brief = _tx_status.fnm_brief;
 
-            raw_packet = (byte[])packet.Raw;
-            send_and_update(raw_packet, packet);
+            send_and_update(packet.Raw, packet);
         }
 
         //******************************************************************//

@@ -183,9 +183,9 @@ namespace Client
                             if (_rx_status.is_new_data && is_packet_correct(_rx_status.packet_response, 255, PacketInfo.COMMAND.LOST_FRAGMENTS, PacketInfo.COMMAND.ACK))
                             {
                                 _rx_status.is_new_data = false;
-                                long lost_data_len = (long)_rx_status.packet_response.header.data_len;
+                                long lost_data_len = _rx_status.packet_response.header.data_len;
                                 int lost_data_size = _rx_status.packet_response.data != null ? _rx_status.packet_response.data.Length : 0;
-                                int lost_byte_count = (int)Math.Max(0L, Math.Min(lost_data_len, (long)lost_data_size));
+                                int lost_byte_count = (int)Math.Max(0L, Math.Min(lost_data_len, lost_data_size));
                                 lost_byte_count -= lost_byte_count % sizeof(int);
                                 _tx_status.lost_packets = new int[lost_byte_count / sizeof(int)];
                                 if (lost_byte_count > 0)
