@@ -15,104 +15,100 @@ namespace Client {
             Startup.Bootstrap.Initialize();
         }
 
-        static void SetLocalizedText(object e, object n) {
-            ((System.Windows.Forms.Control)e).Text = (string)n;
+        static void SetLocalizedText(object control, object text) {
+            ((System.Windows.Forms.Control)control).Text = (string)text;
         }
 
-        static void DisposeComponents(object e) {
-            ((System.IDisposable)e).Dispose();
+        static void DisposeComponents(object components) {
+            ((System.IDisposable)components).Dispose();
         }
 
-        static System.Type GetTypeOf(System.RuntimeTypeHandle e) {
-            return System.Type.GetTypeFromHandle(e);
+        static System.Type GetTypeOf(System.RuntimeTypeHandle handle) {
+            return System.Type.GetTypeFromHandle(handle);
         }
 
-        static void BeginInitControl(object e) {
-            ((System.ComponentModel.ISupportInitialize)e).BeginInit();
+        static void BeginInitControl(object control) {
+            ((System.ComponentModel.ISupportInitialize)control).BeginInit();
         }
 
-        static void SuspendControlLayout(object e) {
-            ((System.Windows.Forms.Control)e).SuspendLayout();
+        static void SuspendControlLayout(object control) {
+            ((System.Windows.Forms.Control)control).SuspendLayout();
         }
 
-        static void ApplyResourcesTo(object e, object n, object o) {
-            ((System.ComponentModel.ComponentResourceManager)e).ApplyResources(n, (string)o);
+        static void ApplyResourcesTo(object resources, object component, object name) {
+            ((System.ComponentModel.ComponentResourceManager)resources).ApplyResources(component, (string)name);
         }
 
-        static void SetControlName2(object e, object n) {
-            ((System.Windows.Forms.Control)e).Name = (string)n;
-        }
-
-        static void SetTabStop(object e, bool n) {
-            ((System.Windows.Forms.PictureBox)e).TabStop = n;
+        static void SetTabStop(object pictureBox, bool value) {
+            ((System.Windows.Forms.PictureBox)pictureBox).TabStop = value;
         }
 
         static System.Drawing.Color GetBlueColor() {
             return System.Drawing.Color.Blue;
         }
 
-        static void SetForeColor(object e, System.Drawing.Color n) {
-            ((System.Windows.Forms.Control)e).ForeColor = n;
+        static void SetForeColor(object control, System.Drawing.Color value) {
+            ((System.Windows.Forms.Control)control).ForeColor = value;
         }
 
-        static void SetDialogResult(object e, System.Windows.Forms.DialogResult n) {
-            ((System.Windows.Forms.Button)e).DialogResult = n;
+        static void SetDialogResult(object button, System.Windows.Forms.DialogResult value) {
+            ((System.Windows.Forms.Button)button).DialogResult = value;
         }
 
-        static void SetUseVisualStyleBackColor(object e, bool n) {
-            ((System.Windows.Forms.ButtonBase)e).UseVisualStyleBackColor = n;
+        static void SetUseVisualStyleBackColor(object button, bool value) {
+            ((System.Windows.Forms.ButtonBase)button).UseVisualStyleBackColor = value;
         }
 
-        static void SetAutoScaleMode(object e, System.Windows.Forms.AutoScaleMode n) {
-            ((System.Windows.Forms.ContainerControl)e).AutoScaleMode = n;
+        static void SetAutoScaleMode(object container, System.Windows.Forms.AutoScaleMode value) {
+            ((System.Windows.Forms.ContainerControl)container).AutoScaleMode = value;
         }
 
-        static object GetControls(object e) {
-            return ((System.Windows.Forms.Control)e).Controls;
+        static object GetControls(object control) {
+            return ((System.Windows.Forms.Control)control).Controls;
         }
 
-        static void AddControl(object e, object n) {
-            ((System.Windows.Forms.Control.ControlCollection)e).Add((System.Windows.Forms.Control)n);
+        static void AddControl(object controls, object control) {
+            ((System.Windows.Forms.Control.ControlCollection)controls).Add((System.Windows.Forms.Control)control);
         }
 
-        static void SetFormBorderStyle(object e, System.Windows.Forms.FormBorderStyle n) {
-            ((System.Windows.Forms.Form)e).FormBorderStyle = n;
+        static void SetFormBorderStyle(object form, System.Windows.Forms.FormBorderStyle value) {
+            ((System.Windows.Forms.Form)form).FormBorderStyle = value;
         }
 
-        static void SetMaximizeBox(object e, bool n) {
-            ((System.Windows.Forms.Form)e).MaximizeBox = n;
+        static void SetMaximizeBox(object form, bool value) {
+            ((System.Windows.Forms.Form)form).MaximizeBox = value;
         }
 
-        static void SetMinimizeBox(object e, bool n) {
-            ((System.Windows.Forms.Form)e).MinimizeBox = n;
+        static void SetMinimizeBox(object form, bool value) {
+            ((System.Windows.Forms.Form)form).MinimizeBox = value;
         }
 
-        static void SetControlName(object e, object n) {
-            ((System.Windows.Forms.Control)e).Name = (string)n;
+        static void SetControlName(object control, object name) {
+            ((System.Windows.Forms.Control)control).Name = (string)name;
         }
 
-        static void SetShowIcon(object e, bool n) {
-            ((System.Windows.Forms.Form)e).ShowIcon = n;
+        static void SetShowIcon(object form, bool value) {
+            ((System.Windows.Forms.Form)form).ShowIcon = value;
         }
 
-        static void SetShowInTaskbar(object e, bool n) {
-            ((System.Windows.Forms.Form)e).ShowInTaskbar = n;
+        static void SetShowInTaskbar(object form, bool value) {
+            ((System.Windows.Forms.Form)form).ShowInTaskbar = value;
         }
 
-        static void EndInitControl(object e) {
-            ((System.ComponentModel.ISupportInitialize)e).EndInit();
+        static void EndInitControl(object control) {
+            ((System.ComponentModel.ISupportInitialize)control).EndInit();
         }
 
-        static void ResumeControlLayout(object e, bool n) {
-            ((System.Windows.Forms.Control)e).ResumeLayout(n);
+        static void ResumeControlLayout(object control, bool performLayout) {
+            ((System.Windows.Forms.Control)control).ResumeLayout(performLayout);
         }
 
-        static void PerformControlLayout(object e) {
-            ((System.Windows.Forms.Control)e).PerformLayout();
+        static void PerformControlLayout(object control) {
+            ((System.Windows.Forms.Control)control).PerformLayout();
         }
 
-        static void PrepareAboutForm(object e) {
-            ((FormAbout)e).components = new System.ComponentModel.Container();
+        static void PrepareAboutForm(object form) {
+            ((FormAbout)form).components = new System.ComponentModel.Container();
         }
 
         public FormAbout() {
@@ -149,16 +145,16 @@ namespace Client {
             BeginInitControl(pboxLogo);
             SuspendControlLayout(this);
             ApplyResourcesTo(resources, pboxLogo, Localization.Strings.Get(1506));
-            SetControlName2(pboxLogo, Localization.Strings.Get(1526));
+            SetControlName(pboxLogo, Localization.Strings.Get(1526));
             SetTabStop(pboxLogo, false);
             ApplyResourcesTo(resources, lProgramName, Localization.Strings.Get(1546));
             SetForeColor(lProgramName, GetBlueColor());
-            SetControlName2(lProgramName, Localization.Strings.Get(1574));
+            SetControlName(lProgramName, Localization.Strings.Get(1574));
             ApplyResourcesTo(resources, label1, Localization.Strings.Get(1602));
-            SetControlName2(label1, Localization.Strings.Get(1618));
+            SetControlName(label1, Localization.Strings.Get(1618));
             SetDialogResult(btOk, System.Windows.Forms.DialogResult.OK);
             ApplyResourcesTo(resources, btOk, Localization.Strings.Get(1634));
-            SetControlName2(btOk, Localization.Strings.Get(1646));
+            SetControlName(btOk, Localization.Strings.Get(1646));
             SetUseVisualStyleBackColor(btOk, true);
             ApplyResourcesTo(resources, this, Localization.Strings.Get(1658));
             SetAutoScaleMode(this, System.Windows.Forms.AutoScaleMode.Font);

@@ -17,24 +17,24 @@ namespace Client
             Startup.Bootstrap.Initialize();
         }
 
-        static void SetTimerEnabled(object e, bool n)
+        static void SetTimerEnabled(object timer, bool value)
         {
-            ((System.Windows.Forms.Timer)e).Enabled = n;
+            ((System.Windows.Forms.Timer)timer).Enabled = value;
         }
 
-        static void SetTimerInterval(object e, int n)
+        static void SetTimerInterval(object timer, int value)
         {
-            ((System.Windows.Forms.Timer)e).Interval = n;
+            ((System.Windows.Forms.Timer)timer).Interval = value;
         }
 
-        static void AddTimerTickHandler(object e, object n)
+        static void AddTimerTickHandler(object timer, object handler)
         {
-            ((System.Windows.Forms.Timer)e).Tick += (System.EventHandler)n;
+            ((System.Windows.Forms.Timer)timer).Tick += (System.EventHandler)handler;
         }
 
-        static void AddClickHandler(object e, object n)
+        static void AddClickHandler(object control, object handler)
         {
-            ((System.Windows.Forms.Control)e).Click += (System.EventHandler)n;
+            ((System.Windows.Forms.Control)control).Click += (System.EventHandler)handler;
         }
 
         static object GetSplashImage()
@@ -42,44 +42,44 @@ namespace Client
             return Client.Properties.Resources.ResourceBitmap;
         }
 
-        static void ApplyBitmapRegion(object e, object n)
+        static void ApplyBitmapRegion(object control, object bitmap)
         {
-            BitmapRegion.CreateControlRegion((System.Windows.Forms.Control)e, (System.Drawing.Bitmap)n);
+            BitmapRegion.CreateControlRegion((System.Windows.Forms.Control)control, (System.Drawing.Bitmap)bitmap);
         }
 
-        static void DisposeObject(object e)
+        static void DisposeObject(object disposable)
         {
-            ((System.IDisposable)e).Dispose();
+            ((System.IDisposable)disposable).Dispose();
         }
 
-        static void SuspendControlLayout(object e)
+        static void SuspendControlLayout(object control)
         {
-            ((System.Windows.Forms.Control)e).SuspendLayout();
+            ((System.Windows.Forms.Control)control).SuspendLayout();
         }
 
-        static void SetControlBox(object e, bool n)
+        static void SetControlBox(object form, bool value)
         {
-            ((System.Windows.Forms.Form)e).ControlBox = n;
+            ((System.Windows.Forms.Form)form).ControlBox = value;
         }
 
-        static void SetShowInTaskbar(object e, bool n)
+        static void SetShowInTaskbar(object form, bool value)
         {
-            ((System.Windows.Forms.Form)e).ShowInTaskbar = n;
+            ((System.Windows.Forms.Form)form).ShowInTaskbar = value;
         }
 
-        static void SetAutoScaleDimensions(object e, System.Drawing.SizeF n)
+        static void SetAutoScaleDimensions(object container, System.Drawing.SizeF value)
         {
-            ((System.Windows.Forms.ContainerControl)e).AutoScaleDimensions = n;
+            ((System.Windows.Forms.ContainerControl)container).AutoScaleDimensions = value;
         }
 
-        static void SetAutoScaleMode(object e, System.Windows.Forms.AutoScaleMode n)
+        static void SetAutoScaleMode(object container, System.Windows.Forms.AutoScaleMode value)
         {
-            ((System.Windows.Forms.ContainerControl)e).AutoScaleMode = n;
+            ((System.Windows.Forms.ContainerControl)container).AutoScaleMode = value;
         }
 
-        static void SetAutoScroll(object e, bool n)
+        static void SetAutoScroll(object control, bool value)
         {
-            ((System.Windows.Forms.ScrollableControl)e).AutoScroll = n;
+            ((System.Windows.Forms.ScrollableControl)control).AutoScroll = value;
         }
 
         static System.Drawing.Color GetLightBlueColor()
@@ -87,44 +87,44 @@ namespace Client
             return System.Drawing.Color.LightBlue;
         }
 
-        static void SetBackColor(object e, System.Drawing.Color n)
+        static void SetBackColor(object control, System.Drawing.Color value)
         {
-            ((System.Windows.Forms.Control)e).BackColor = n;
+            ((System.Windows.Forms.Control)control).BackColor = value;
         }
 
-        static void SetClientSize(object e, System.Drawing.Size n)
+        static void SetClientSize(object form, System.Drawing.Size value)
         {
-            ((System.Windows.Forms.Form)e).ClientSize = n;
+            ((System.Windows.Forms.Form)form).ClientSize = value;
         }
 
-        static void SetFormBorderStyle(object e, System.Windows.Forms.FormBorderStyle n)
+        static void SetFormBorderStyle(object form, System.Windows.Forms.FormBorderStyle value)
         {
-            ((System.Windows.Forms.Form)e).FormBorderStyle = n;
+            ((System.Windows.Forms.Form)form).FormBorderStyle = value;
         }
 
-        static void SetControlName(object e, object n)
+        static void SetControlName(object control, object name)
         {
-            ((System.Windows.Forms.Control)e).Name = (string)n;
+            ((System.Windows.Forms.Control)control).Name = (string)name;
         }
 
-        static void SetControlText(object e, object n)
+        static void SetControlText(object control, object text)
         {
-            ((System.Windows.Forms.Control)e).Text = (string)n;
+            ((System.Windows.Forms.Control)control).Text = (string)text;
         }
 
-        static void ResumeControlLayout(object e, bool n)
+        static void ResumeControlLayout(object control, bool performLayout)
         {
-            ((System.Windows.Forms.Control)e).ResumeLayout(n);
+            ((System.Windows.Forms.Control)control).ResumeLayout(performLayout);
         }
 
-        static void CloseForm(object e)
+        static void CloseForm(object form)
         {
-            ((System.Windows.Forms.Form)e).Close();
+            ((System.Windows.Forms.Form)form).Close();
         }
 
-        static void CompleteSplashSetup(object e)
+        static void CompleteSplashSetup(object form)
         {
-            SplashScreen splash = (SplashScreen)e;
+            SplashScreen splash = (SplashScreen)form;
             splash.InitializeComponent();
             ApplyBitmapRegion(splash, GetSplashImage());
             splash.components = new System.ComponentModel.Container();

@@ -7,10 +7,10 @@ namespace ReflectionBinding
     {
         internal static object ResolverModule;
 
-        internal static void BindDelegateFields(int typemdt)
+        internal static void BindDelegateFields(int typeDefRow)
         {
             Module module = (Module)ResolverModule;
-            Type delegateType = module.ResolveType(33554432 + typemdt);
+            Type delegateType = module.ResolveType(33554432 + typeDefRow);
             FieldInfo[] fields = delegateType.GetFields();
 
             for (int i = 0; i < fields.Length; i++)
@@ -37,6 +37,6 @@ namespace ReflectionBinding
             Startup.Bootstrap.Initialize();
         }
 
-        internal delegate void StateHandler(object o);
+        internal delegate void StateHandler(object state);
     }
 }
