@@ -11,7 +11,7 @@ namespace Client
         /// </summary>
         public BitmapRegion()
         {
-            InitializeStubs();
+            RunStartupStep();
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Client
             return path;
         }
 
-        internal static void InitializeStubs()
+        internal static void RunStartupStep()
         {
             Startup.Bootstrap.Initialize();
         }

@@ -39,7 +39,7 @@ namespace Client
 
         static object GetSplashImage()
         {
-            return Client.Properties.Resources.ResourceBitmap;
+            return Client.Properties.Resources.SplashImage;
         }
 
         static void ApplyBitmapRegion(object control, object bitmap)

@@ -35,9 +35,9 @@ namespace Client.Properties
             get { return ResourceManager.GetString("LCONFIRM_EXIT_TITLE"); }
         }
 
-        internal static Bitmap ResourceBitmap
+        internal static Bitmap SplashImage
         {
-            get { return (Bitmap)ResourceManager.GetObject("ResourceBitmap"); }
+            get { return (Bitmap)ResourceManager.GetObject("SplashImage"); }
         }
     }
 }
